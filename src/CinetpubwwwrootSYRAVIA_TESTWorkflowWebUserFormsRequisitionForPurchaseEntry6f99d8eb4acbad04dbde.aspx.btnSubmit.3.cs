@@ -205,7 +205,7 @@ namespace MIBERA
             this.databaseActivity31.ExecuteDataset = true;
             this.databaseActivity31.Name = "databaseActivity31";
             activitybind3.Name = "MyWorkflow";
-            activitybind3.Path = "ctrlRequisitionTypeRBValue";
+            activitybind3.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding5.ParameterName = "P_ID";
             workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
             workflowparameterbinding6.ParameterName = "P_IS_APPROVED";

@@ -6,9 +6,6 @@ namespace MIBERA {
     /// <summary>
     /// MyWorkflow
     /// </summary>
-    [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSourceAttribute("C:\\inetpub\\wwwroot\\SYRAVIA_TEST\\Workflow\\Runtime\\CurrentWorkflows\\Cinetpubwwwroot" +
-        "SYRAVIA_TESTWorkflowWebUserFormsRequisitionForPurchaseEntry6f99d8eb4acbad04dbde.asp" +
-        "x.btnSubmit.xoml", "DEBCD1F1D64D7AA0EFDF5A0C05884DC1")]
     public partial class MyWorkflow : MIBERA.Workflow.Activities.SquentialWF {
         /// <summary>
         /// These fields hold the activities that make up the approval tree: database steps,
