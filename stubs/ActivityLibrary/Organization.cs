@@ -9,7 +9,6 @@ namespace MIBERA.Workflow
     public sealed class Organization
     {
         public string UserName;
-        public string EmployeeName;
         public string Email;
         public string ManagerUserName;
         public string Position;
@@ -45,7 +44,7 @@ namespace MIBERA.Workflow
             return text.Split('\n')
                 .Where(line => line.Length > 0 && !line.StartsWith("#"))
                 .Select(line => line.Split(';'))
-                .Select(f => new Organization { UserName = f[0], EmployeeName = f[1], Email = f[2], ManagerUserName = f[3], Position = f[4] });
+                .Select(f => new Organization { UserName = f[0], Email = f[2], ManagerUserName = f[3], Position = f[4] });
         }
     }
 }

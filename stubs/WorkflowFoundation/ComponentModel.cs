@@ -8,15 +8,12 @@ using System.Collections.ObjectModel;
 
 namespace System.Workflow.ComponentModel
 {
+    // A key under which a dependency object keeps a value or a bind.
     public sealed class DependencyProperty
     {
-        private DependencyProperty(string name) { Name = name; }
-
-        public string Name { get; private set; }
-
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            return new DependencyProperty(name);
+            return new DependencyProperty();
         }
     }
 
