@@ -197,7 +197,7 @@ namespace MIBERA
             this.databaseActivity33.SourceTable = null;
             this.terminateActivity18.Name = "terminateActivity18";
             this.databaseActivity31.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring1.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring1.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring1.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring1;
@@ -212,7 +212,7 @@ namespace MIBERA
             workflowparameterbinding6.Value = "4";
             workflowparameterbinding7.ParameterName = "P_NOTE";
             workflowparameterbinding7.Value = "null";
-            activitybind4.Name = "employeeActivity4";
+            activitybind4.Name = "employeeActivity14";
             activitybind4.Path = "UserName";
             workflowparameterbinding8.ParameterName = "P_USERNAME";
             workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
@@ -223,7 +223,7 @@ namespace MIBERA
             this.databaseActivity31.RowsAffected = 0;
             this.databaseActivity31.SourceTable = null;
             this.databaseActivity30.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring2.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring2.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring2.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring2;
@@ -250,7 +250,7 @@ namespace MIBERA
             this.databaseActivity30.SourceTable = null;
             this.terminateActivity16.Name = "terminateActivity16";
             this.databaseActivity28.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring3.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring3.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring3.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring3;
@@ -265,7 +265,7 @@ namespace MIBERA
             workflowparameterbinding14.Value = "4";
             workflowparameterbinding15.ParameterName = "P_NOTE";
             workflowparameterbinding15.Value = "null";
-            activitybind8.Name = "employeeActivity4";
+            activitybind8.Name = "employeeActivity12";
             activitybind8.Path = "UserName";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
             workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
@@ -276,7 +276,7 @@ namespace MIBERA
             this.databaseActivity28.RowsAffected = 0;
             this.databaseActivity28.SourceTable = null;
             this.databaseActivity27.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring4.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring4.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring4.Name = "";
             this.databaseActivity27.ConnectionString = connectionstring4;
@@ -303,7 +303,7 @@ namespace MIBERA
             this.databaseActivity27.SourceTable = null;
             this.terminateActivity24.Name = "terminateActivity24";
             this.databaseActivity41.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring5.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring5.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring5.Name = "";
             this.databaseActivity41.ConnectionString = connectionstring5;
@@ -318,7 +318,7 @@ namespace MIBERA
             workflowparameterbinding22.Value = "4";
             workflowparameterbinding23.ParameterName = "P_NOTE";
             workflowparameterbinding23.Value = "null";
-            activitybind12.Name = "employeeActivity4";
+            activitybind12.Name = "employeeActivity13";
             activitybind12.Path = "UserName";
             workflowparameterbinding24.ParameterName = "P_USERNAME";
             workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
@@ -329,7 +329,7 @@ namespace MIBERA
             this.databaseActivity41.RowsAffected = 0;
             this.databaseActivity41.SourceTable = null;
             this.databaseActivity40.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring6.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring6.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring6.Name = "";
             this.databaseActivity40.ConnectionString = connectionstring6;
@@ -356,7 +356,7 @@ namespace MIBERA
             this.databaseActivity40.SourceTable = null;
             this.terminateActivity23.Name = "terminateActivity23";
             this.databaseActivity39.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring7.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring7.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring7.Name = "";
             this.databaseActivity39.ConnectionString = connectionstring7;
@@ -371,7 +371,7 @@ namespace MIBERA
             workflowparameterbinding30.Value = "4";
             workflowparameterbinding31.ParameterName = "P_NOTE";
             workflowparameterbinding31.Value = "null";
-            activitybind16.Name = "employeeActivity4";
+            activitybind16.Name = "employeeActivity10";
             activitybind16.Path = "UserName";
             workflowparameterbinding32.ParameterName = "P_USERNAME";
             workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
@@ -382,7 +382,7 @@ namespace MIBERA
             this.databaseActivity39.RowsAffected = 0;
             this.databaseActivity39.SourceTable = null;
             this.databaseActivity38.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring8.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring8.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring8.Name = "";
             this.databaseActivity38.ConnectionString = connectionstring8;
@@ -409,7 +409,7 @@ namespace MIBERA
             this.databaseActivity38.SourceTable = null;
             this.terminateActivity15.Name = "terminateActivity15";
             this.databaseActivity26.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring9.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring9.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring9.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring9;
@@ -424,7 +424,7 @@ namespace MIBERA
             workflowparameterbinding38.Value = "4";
             workflowparameterbinding39.ParameterName = "P_NOTE";
             workflowparameterbinding39.Value = "null";
-            activitybind20.Name = "employeeActivity4";
+            activitybind20.Name = "employeeActivity9";
             activitybind20.Path = "UserName";
             workflowparameterbinding40.ParameterName = "P_USERNAME";
             workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
@@ -435,7 +435,7 @@ namespace MIBERA
             this.databaseActivity26.RowsAffected = 0;
             this.databaseActivity26.SourceTable = null;
             this.databaseActivity25.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring10.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring10.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring10.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring10;
@@ -462,7 +462,7 @@ namespace MIBERA
             this.databaseActivity25.SourceTable = null;
             this.terminateActivity10.Name = "terminateActivity10";
             this.databaseActivity5.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring11.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring11.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring11.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring11;
@@ -477,7 +477,7 @@ namespace MIBERA
             workflowparameterbinding46.Value = "4";
             workflowparameterbinding47.ParameterName = "P_NOTE";
             workflowparameterbinding47.Value = "null";
-            activitybind24.Name = "employeeActivity4";
+            activitybind24.Name = "employeeActivity1";
             activitybind24.Path = "UserName";
             workflowparameterbinding48.ParameterName = "P_USERNAME";
             workflowparameterbinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
@@ -488,7 +488,7 @@ namespace MIBERA
             this.databaseActivity5.RowsAffected = 0;
             this.databaseActivity5.SourceTable = null;
             this.databaseActivity4.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring12.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring12.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring12.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring12;
@@ -514,7 +514,7 @@ namespace MIBERA
             this.databaseActivity4.RowsAffected = 0;
             this.databaseActivity4.SourceTable = null;
             this.databaseActivity20.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring13.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring13.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring13.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring13;
@@ -540,7 +540,7 @@ namespace MIBERA
             this.databaseActivity20.RowsAffected = 0;
             this.databaseActivity20.SourceTable = null;
             this.databaseActivity19.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring14.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring14.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring14.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring14;
@@ -566,7 +566,7 @@ namespace MIBERA
             this.databaseActivity19.RowsAffected = 0;
             this.databaseActivity19.SourceTable = null;
             this.databaseActivity17.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring15.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring15.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring15.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring15;
@@ -592,7 +592,7 @@ namespace MIBERA
             this.databaseActivity17.RowsAffected = 0;
             this.databaseActivity17.SourceTable = null;
             this.databaseActivity16.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring16.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring16.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring16.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring16;
@@ -618,7 +618,7 @@ namespace MIBERA
             this.databaseActivity16.RowsAffected = 0;
             this.databaseActivity16.SourceTable = null;
             this.databaseActivity13.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring17.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring17.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring17.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring17.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring17;
@@ -644,7 +644,7 @@ namespace MIBERA
             this.databaseActivity13.RowsAffected = 0;
             this.databaseActivity13.SourceTable = null;
             this.databaseActivity12.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring18.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring18.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring18.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring18.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring18;
@@ -688,7 +688,7 @@ namespace MIBERA
             this.employeeActivity8.UserEmail = "j.doe@company.example";
             this.employeeActivity8.UserName = "JDOE";
             this.databaseActivity42.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring19.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring19.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring19.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring19.Name = "";
             this.databaseActivity42.ConnectionString = connectionstring19;
@@ -703,7 +703,7 @@ namespace MIBERA
             workflowparameterbinding78.Value = "4";
             workflowparameterbinding79.ParameterName = "P_NOTE";
             workflowparameterbinding79.Value = "null";
-            activitybind40.Name = "managerActivity2";
+            activitybind40.Name = "managerActivity3";
             activitybind40.Path = "ManagerUserName";
             workflowparameterbinding80.ParameterName = "P_USERNAME";
             workflowparameterbinding80.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
@@ -714,7 +714,7 @@ namespace MIBERA
             this.databaseActivity42.RowsAffected = 0;
             this.databaseActivity42.SourceTable = null;
             this.databaseActivity24.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring21.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring21.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring21.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring21.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring21;
@@ -764,7 +764,7 @@ namespace MIBERA
             this.rejectDocumentActivity19.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity19.Name = "rejectDocumentActivity19";
             this.databaseActivity46.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring22.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring22.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring22.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring22.Name = "";
             this.databaseActivity46.ConnectionString = connectionstring22;

@@ -122,7 +122,7 @@ namespace MIBERA
             ifElseBranchActivity52.Name = "ifElseBranchActivity52";
             initiatorActivity6.Name = "initiatorActivity6";
             databaseActivity14.CommandText = "WFL_REQUISITIONS_ASSIGNMENT";
-            connectionstring14.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring14.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring14.DatasourceType = 1;
             connectionstring14.Name = "";
             databaseActivity14.ConnectionString = connectionstring14;

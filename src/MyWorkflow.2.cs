@@ -158,7 +158,7 @@ namespace MIBERA
             this.rejectDocumentActivity22.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity22.Name = "rejectDocumentActivity22";
             this.databaseActivity48.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring109.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring109.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring109.DatasourceType = 1;
             connectionstring109.Name = "";
             this.databaseActivity48.ConnectionString = connectionstring109;
@@ -198,7 +198,7 @@ namespace MIBERA
             this.rejectDocumentActivity16.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity16.Name = "rejectDocumentActivity16";
             this.databaseActivity35.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring110.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring110.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring110.DatasourceType = 1;
             connectionstring110.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring110;
@@ -238,7 +238,7 @@ namespace MIBERA
             this.rejectDocumentActivity15.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity15.Name = "rejectDocumentActivity15";
             this.databaseActivity32.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring111.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring111.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring111.DatasourceType = 1;
             connectionstring111.Name = "";
             this.databaseActivity32.ConnectionString = connectionstring111;
@@ -289,7 +289,7 @@ namespace MIBERA
             this.rejectDocumentActivity14.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity14.Name = "rejectDocumentActivity14";
             this.databaseActivity29.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring112.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring112.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring112.DatasourceType = 1;
             connectionstring112.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring112;
@@ -329,7 +329,7 @@ namespace MIBERA
             this.rejectDocumentActivity13.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity13.Name = "rejectDocumentActivity13";
             this.databaseActivity22.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring113.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring113.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring113.DatasourceType = 1;
             connectionstring113.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring113;
@@ -383,7 +383,7 @@ namespace MIBERA
             this.rejectDocumentActivity11.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity11.Name = "rejectDocumentActivity11";
             this.databaseActivity21.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring114.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring114.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring114.DatasourceType = 1;
             connectionstring114.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring114;
@@ -423,7 +423,7 @@ namespace MIBERA
             this.rejectDocumentActivity10.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity10.Name = "rejectDocumentActivity10";
             this.databaseActivity7.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring115.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring115.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring115.DatasourceType = 1;
             connectionstring115.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring115;
@@ -497,7 +497,7 @@ namespace MIBERA
             this.rejectDocumentActivity7.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity7.Name = "rejectDocumentActivity7";
             this.databaseActivity18.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring116.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring116.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring116.DatasourceType = 1;
             connectionstring116.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring116;
@@ -546,7 +546,7 @@ namespace MIBERA
             this.rejectDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity6.Name = "rejectDocumentActivity6";
             this.databaseActivity15.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring117.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring117.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring117.DatasourceType = 1;
             connectionstring117.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring117;
@@ -595,7 +595,7 @@ namespace MIBERA
             this.rejectDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
             this.databaseActivity10.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring118.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring118.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring118.DatasourceType = 1;
             connectionstring118.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring118;
@@ -650,7 +650,7 @@ namespace MIBERA
             this.rejectDocumentActivity20.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity20.Name = "rejectDocumentActivity20";
             this.databaseActivity55.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
-            connectionstring119.ConnectionStringText = "DATA SOURCE=syravia_test;PERSIST SECURITY INFO=True;USER ID=UNI_erp;PASSWORD=<password>";
+            connectionstring119.ConnectionStringText = "DATA SOURCE=syravia;PERSIST SECURITY INFO=True";
             connectionstring119.DatasourceType = 1;
             connectionstring119.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring119;
@@ -704,7 +704,7 @@ namespace MIBERA
             this.rejectDocumentActivity18.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity18.Name = "rejectDocumentActivity18";
             this.databaseActivity47.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring120.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring120.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring120.DatasourceType = 1;
             connectionstring120.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring120;
@@ -735,7 +735,7 @@ namespace MIBERA
             this.approveDocumentActivity18.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity18.Name = "approveDocumentActivity18";
             this.databaseActivity58.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring121.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring121.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring121.DatasourceType = 1;
             connectionstring121.Name = "";
             this.databaseActivity58.ConnectionString = connectionstring121;
@@ -761,7 +761,7 @@ namespace MIBERA
             this.databaseActivity58.RowsAffected = 0;
             this.databaseActivity58.SourceTable = null;
             this.databaseActivity57.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring122.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring122.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring122.DatasourceType = 1;
             connectionstring122.Name = "";
             this.databaseActivity57.ConnectionString = connectionstring122;

@@ -202,7 +202,7 @@ namespace MIBERA
             this.eventDrivenActivity55.Activities.Add(this.approveDocumentActivity28);
             this.eventDrivenActivity55.Name = "eventDrivenActivity55";
             this.databaseActivity11.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring123.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring123.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring123.DatasourceType = 1;
             connectionstring123.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring123;
@@ -228,7 +228,7 @@ namespace MIBERA
             this.databaseActivity11.RowsAffected = 0;
             this.databaseActivity11.SourceTable = null;
             this.databaseActivity8.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring124.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring124.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring124.DatasourceType = 1;
             connectionstring124.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring124;
@@ -254,7 +254,7 @@ namespace MIBERA
             this.databaseActivity8.RowsAffected = 0;
             this.databaseActivity8.SourceTable = null;
             this.databaseActivity9.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring125.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring125.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring125.DatasourceType = 1;
             connectionstring125.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring125;
@@ -280,7 +280,7 @@ namespace MIBERA
             this.databaseActivity9.RowsAffected = 0;
             this.databaseActivity9.SourceTable = null;
             this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
-            connectionstring126.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring126.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring126.DatasourceType = 1;
             connectionstring126.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring126;
@@ -430,7 +430,7 @@ namespace MIBERA
             this.employeeActivity19.UserName = "APPROVER5";
             this.terminateActivity36.Name = "terminateActivity36";
             this.databaseActivity56.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring127.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring127.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring127.DatasourceType = 1;
             connectionstring127.Name = "";
             this.databaseActivity56.ConnectionString = connectionstring127;
@@ -461,7 +461,7 @@ namespace MIBERA
             this.rejectDocumentActivity27.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity27.Name = "rejectDocumentActivity27";
             this.databaseActivity52.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring128.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring128.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring128.DatasourceType = 1;
             connectionstring128.Name = "";
             this.databaseActivity52.ConnectionString = connectionstring128;
@@ -493,7 +493,7 @@ namespace MIBERA
             this.approveDocumentActivity27.Name = "approveDocumentActivity27";
             this.terminateActivity35.Name = "terminateActivity35";
             this.databaseActivity54.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring129.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring129.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring129.DatasourceType = 1;
             connectionstring129.Name = "";
             this.databaseActivity54.ConnectionString = connectionstring129;
@@ -535,7 +535,7 @@ namespace MIBERA
             this.rejectDocumentActivity24.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity24.Name = "rejectDocumentActivity24";
             this.databaseActivity51.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring130.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring130.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring130.DatasourceType = 1;
             connectionstring130.Name = "";
             this.databaseActivity51.ConnectionString = connectionstring130;
@@ -576,7 +576,7 @@ namespace MIBERA
             this.rejectDocumentActivity25.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity25.Name = "rejectDocumentActivity25";
             this.databaseActivity53.CommandText = "WFL_REQUISITIONS_UPDATE";
-            connectionstring131.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring131.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring131.DatasourceType = 1;
             connectionstring131.Name = "";
             this.databaseActivity53.ConnectionString = connectionstring131;

@@ -390,7 +390,7 @@ namespace MIBERA {
             this.importPageActivity1 = new MIBERA.Workflow.Activities.ImportPageActivity();
             this.databaseActivity3.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring1.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring1.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring1.DatasourceType = ((byte)(1));
             connectionstring1.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring1;
@@ -410,7 +410,7 @@ namespace MIBERA {
             workflowparameterbinding3.ParameterName = "P_NOTE";
             workflowparameterbinding3.Value = "null";
             System.Workflow.ComponentModel.ActivityBind activitybind2 = new System.Workflow.ComponentModel.ActivityBind();
-            activitybind2.Name = "managerActivity2";
+            activitybind2.Name = "managerActivity1";
             activitybind2.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding4 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding4.ParameterName = "P_USERNAME";
@@ -423,7 +423,7 @@ namespace MIBERA {
             this.databaseActivity3.SourceTable = null;
             this.databaseActivity2.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring2.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring2.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring2.DatasourceType = ((byte)(1));
             connectionstring2.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring2;
@@ -456,7 +456,7 @@ namespace MIBERA {
             this.databaseActivity2.SourceTable = null;
             this.databaseActivity45.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring3.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring3.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring3.DatasourceType = ((byte)(1));
             connectionstring3.Name = "";
             this.databaseActivity45.ConnectionString = connectionstring3;
@@ -489,7 +489,7 @@ namespace MIBERA {
             this.databaseActivity45.SourceTable = null;
             this.databaseActivity44.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring4.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring4.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring4.DatasourceType = ((byte)(1));
             connectionstring4.Name = "";
             this.databaseActivity44.ConnectionString = connectionstring4;
@@ -557,7 +557,7 @@ namespace MIBERA {
             this.rejectDocumentActivity2.Name = "rejectDocumentActivity2";
             this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring5.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring5.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring5.DatasourceType = ((byte)(1));
             connectionstring5.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring5;
@@ -605,7 +605,7 @@ namespace MIBERA {
             this.rejectDocumentActivity21.Name = "rejectDocumentActivity21";
             this.databaseActivity43.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring6.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring6.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring6.DatasourceType = ((byte)(1));
             connectionstring6.Name = "";
             this.databaseActivity43.ConnectionString = connectionstring6;
@@ -665,7 +665,7 @@ namespace MIBERA {
             this.terminateActivity31.Name = "terminateActivity31";
             this.databaseActivity50.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring7.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring7.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring7.DatasourceType = ((byte)(1));
             connectionstring7.Name = "";
             this.databaseActivity50.ConnectionString = connectionstring7;
@@ -698,7 +698,7 @@ namespace MIBERA {
             this.databaseActivity50.SourceTable = null;
             this.databaseActivity49.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring8.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring8.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring8.DatasourceType = ((byte)(1));
             connectionstring8.Name = "";
             this.databaseActivity49.ConnectionString = connectionstring8;
@@ -732,7 +732,7 @@ namespace MIBERA {
             this.terminateActivity22.Name = "terminateActivity22";
             this.databaseActivity37.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring9.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring9.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring9.DatasourceType = ((byte)(1));
             connectionstring9.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring9;
@@ -752,7 +752,7 @@ namespace MIBERA {
             workflowparameterbinding35.ParameterName = "P_NOTE";
             workflowparameterbinding35.Value = "null";
             System.Workflow.ComponentModel.ActivityBind activitybind18 = new System.Workflow.ComponentModel.ActivityBind();
-            activitybind18.Name = "employeeActivity4";
+            activitybind18.Name = "employeeActivity17";
             activitybind18.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding36 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding36.ParameterName = "P_USERNAME";
@@ -765,7 +765,7 @@ namespace MIBERA {
             this.databaseActivity37.SourceTable = null;
             this.databaseActivity36.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring10.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring10.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring10.DatasourceType = ((byte)(1));
             connectionstring10.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring10;
@@ -799,7 +799,7 @@ namespace MIBERA {
             this.terminateActivity20.Name = "terminateActivity20";
             this.databaseActivity34.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring11.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring11.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring11.DatasourceType = ((byte)(1));
             connectionstring11.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring11;
@@ -819,7 +819,7 @@ namespace MIBERA {
             workflowparameterbinding43.ParameterName = "P_NOTE";
             workflowparameterbinding43.Value = "null";
             System.Workflow.ComponentModel.ActivityBind activitybind22 = new System.Workflow.ComponentModel.ActivityBind();
-            activitybind22.Name = "employeeActivity4";
+            activitybind22.Name = "employeeActivity15";
             activitybind22.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding44 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding44.ParameterName = "P_USERNAME";
@@ -832,7 +832,7 @@ namespace MIBERA {
             this.databaseActivity34.SourceTable = null;
             this.databaseActivity33.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring12 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring12.ConnectionStringText = "Data Source=syravia;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring12.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
             connectionstring12.DatasourceType = ((byte)(1));
             connectionstring12.Name = "";
             this.databaseActivity33.ConnectionString = connectionstring12;

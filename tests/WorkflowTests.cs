@@ -1,7 +1,9 @@
+using System.Data.Common;
 using System.Linq;
 using System.Reflection;
 using System.Workflow.ComponentModel;
 using MIBERA;
+using MIBERA.Workflow.Activities;
 using Xunit;
 
 public class WorkflowTests
@@ -15,6 +17,22 @@ public class WorkflowTests
 
         Assert.Equal(363, activities.Count);
         Assert.Empty(activities.Where(activity => activity.Parent == null).Select(activity => activity.Name));
+    }
+
+    [Fact]
+    public void DatabaseStepsNameOnlyTheDataSourceAndLeaveTheAccountToTheHost()
+    {
+        var workflow = new MyWorkflow();
+        var steps = typeof(MyWorkflow).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+            .Select(field => field.GetValue(workflow)).OfType<DatabaseActivity>().ToList();
+
+        Assert.Equal(57, steps.Count);
+        foreach (var step in steps)
+        {
+            var text = new DbConnectionStringBuilder { ConnectionString = step.ConnectionString.ConnectionStringText };
+            Assert.Equal("syravia", text["Data Source"]);
+            Assert.False(text.ContainsKey("User ID") || text.ContainsKey("Password"), step.Name);
+        }
     }
 
     [Fact]
@@ -55,6 +73,24 @@ public class WorkflowTests
         Assert.Equal("DEPTMANAGER", row["username"]);
         Assert.Equal("CLERK", requisition.WaitsOn);
         Assert.IsType<WorkflowTerminatedException>(requisition.Error);
+    }
+
+    [Theory]
+    [InlineData("", "", 0, "DEPTMANAGER")]
+    [InlineData("2", "", 1, "DEPTMANAGER")]
+    [InlineData("1", "3", 1, "APPROVER16")]
+    public void RejectingAtAStepOfOtherTypesRecordsTheApproverWhoRejected(string dropDown, string typeList, int approvals, string approver)
+    {
+        var requisition = new Requisition("2", dropDown, typeList);
+        for (int i = 0; i < approvals; i++)
+            requisition.Approve();
+        Assert.Equal(approver, requisition.WaitsOn);
+
+        requisition.Reject();
+
+        var row = requisition.Row();
+        Assert.Equal("4", row["status"]);
+        Assert.Equal(approver, row["username"]);
     }
 
     [Fact]

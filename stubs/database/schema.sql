@@ -1,4 +1,4 @@
--- Stand-in for the requisition database (an Oracle database reached as "syravia" and "syravia_test"),
+-- Stand-in for the requisition database (an Oracle database reached as "syravia"),
 -- which is not to be had here: a requisitions table and the four stored procedures that the workflow
 -- calls, as PostgreSQL functions taking text. Each records its call on the requisition's row.
 CREATE TABLE IF NOT EXISTS requisitions (
