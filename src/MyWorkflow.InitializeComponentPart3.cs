@@ -159,7 +159,7 @@ namespace MIBERA
             this.rejectDocumentActivity22.Name = "rejectDocumentActivity22";
             this.databaseActivity48.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring109.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring109.DatasourceType = 1;
+            connectionstring109.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring109.Name = "";
             this.databaseActivity48.ConnectionString = connectionstring109;
             this.databaseActivity48.DataSet = null;
@@ -199,7 +199,7 @@ namespace MIBERA
             this.rejectDocumentActivity16.Name = "rejectDocumentActivity16";
             this.databaseActivity35.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring110.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring110.DatasourceType = 1;
+            connectionstring110.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring110.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring110;
             this.databaseActivity35.DataSet = null;
@@ -239,7 +239,7 @@ namespace MIBERA
             this.rejectDocumentActivity15.Name = "rejectDocumentActivity15";
             this.databaseActivity32.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring111.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring111.DatasourceType = 1;
+            connectionstring111.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring111.Name = "";
             this.databaseActivity32.ConnectionString = connectionstring111;
             this.databaseActivity32.DataSet = null;
@@ -290,7 +290,7 @@ namespace MIBERA
             this.rejectDocumentActivity14.Name = "rejectDocumentActivity14";
             this.databaseActivity29.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring112.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring112.DatasourceType = 1;
+            connectionstring112.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring112.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring112;
             this.databaseActivity29.DataSet = null;
@@ -330,7 +330,7 @@ namespace MIBERA
             this.rejectDocumentActivity13.Name = "rejectDocumentActivity13";
             this.databaseActivity22.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring113.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring113.DatasourceType = 1;
+            connectionstring113.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring113.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring113;
             this.databaseActivity22.DataSet = null;
@@ -384,7 +384,7 @@ namespace MIBERA
             this.rejectDocumentActivity11.Name = "rejectDocumentActivity11";
             this.databaseActivity21.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring114.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring114.DatasourceType = 1;
+            connectionstring114.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring114.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring114;
             this.databaseActivity21.DataSet = null;
@@ -424,7 +424,7 @@ namespace MIBERA
             this.rejectDocumentActivity10.Name = "rejectDocumentActivity10";
             this.databaseActivity7.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring115.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring115.DatasourceType = 1;
+            connectionstring115.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring115.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring115;
             this.databaseActivity7.DataSet = null;
@@ -498,7 +498,7 @@ namespace MIBERA
             this.rejectDocumentActivity7.Name = "rejectDocumentActivity7";
             this.databaseActivity18.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring116.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring116.DatasourceType = 1;
+            connectionstring116.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring116.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring116;
             this.databaseActivity18.DataSet = null;
@@ -547,7 +547,7 @@ namespace MIBERA
             this.rejectDocumentActivity6.Name = "rejectDocumentActivity6";
             this.databaseActivity15.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring117.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring117.DatasourceType = 1;
+            connectionstring117.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring117.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring117;
             this.databaseActivity15.DataSet = null;
@@ -596,7 +596,7 @@ namespace MIBERA
             this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
             this.databaseActivity10.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring118.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring118.DatasourceType = 1;
+            connectionstring118.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring118.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring118;
             this.databaseActivity10.DataSet = null;
@@ -651,7 +651,7 @@ namespace MIBERA
             this.rejectDocumentActivity20.Name = "rejectDocumentActivity20";
             this.databaseActivity55.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
             connectionstring119.ConnectionStringText = "DATA SOURCE=syravia;PERSIST SECURITY INFO=True";
-            connectionstring119.DatasourceType = 1;
+            connectionstring119.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring119.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring119;
             this.databaseActivity55.DataSet = null;
@@ -705,7 +705,7 @@ namespace MIBERA
             this.rejectDocumentActivity18.Name = "rejectDocumentActivity18";
             this.databaseActivity47.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring120.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring120.DatasourceType = 1;
+            connectionstring120.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring120.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring120;
             this.databaseActivity47.DataSet = null;
@@ -736,7 +736,7 @@ namespace MIBERA
             this.approveDocumentActivity18.Name = "approveDocumentActivity18";
             this.databaseActivity58.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring121.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring121.DatasourceType = 1;
+            connectionstring121.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring121.Name = "";
             this.databaseActivity58.ConnectionString = connectionstring121;
             this.databaseActivity58.DataSet = null;
@@ -762,7 +762,7 @@ namespace MIBERA
             this.databaseActivity58.SourceTable = null;
             this.databaseActivity57.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring122.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring122.DatasourceType = 1;
+            connectionstring122.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring122.Name = "";
             this.databaseActivity57.ConnectionString = connectionstring122;
             this.databaseActivity57.DataSet = null;

@@ -203,7 +203,7 @@ namespace MIBERA
             this.eventDrivenActivity55.Name = "eventDrivenActivity55";
             this.databaseActivity11.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring123.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring123.DatasourceType = 1;
+            connectionstring123.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring123.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring123;
             this.databaseActivity11.DataSet = null;
@@ -229,7 +229,7 @@ namespace MIBERA
             this.databaseActivity11.SourceTable = null;
             this.databaseActivity8.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring124.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring124.DatasourceType = 1;
+            connectionstring124.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring124.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring124;
             this.databaseActivity8.DataSet = null;
@@ -255,7 +255,7 @@ namespace MIBERA
             this.databaseActivity8.SourceTable = null;
             this.databaseActivity9.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring125.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring125.DatasourceType = 1;
+            connectionstring125.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring125.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring125;
             this.databaseActivity9.DataSet = null;
@@ -281,7 +281,7 @@ namespace MIBERA
             this.databaseActivity9.SourceTable = null;
             this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring126.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring126.DatasourceType = 1;
+            connectionstring126.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring126.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring126;
             this.databaseActivity6.DataSet = null;
@@ -431,7 +431,7 @@ namespace MIBERA
             this.terminateActivity36.Name = "terminateActivity36";
             this.databaseActivity56.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring127.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring127.DatasourceType = 1;
+            connectionstring127.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring127.Name = "";
             this.databaseActivity56.ConnectionString = connectionstring127;
             this.databaseActivity56.DataSet = null;
@@ -462,7 +462,7 @@ namespace MIBERA
             this.rejectDocumentActivity27.Name = "rejectDocumentActivity27";
             this.databaseActivity52.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring128.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring128.DatasourceType = 1;
+            connectionstring128.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring128.Name = "";
             this.databaseActivity52.ConnectionString = connectionstring128;
             this.databaseActivity52.DataSet = null;
@@ -494,7 +494,7 @@ namespace MIBERA
             this.terminateActivity35.Name = "terminateActivity35";
             this.databaseActivity54.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring129.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring129.DatasourceType = 1;
+            connectionstring129.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring129.Name = "";
             this.databaseActivity54.ConnectionString = connectionstring129;
             this.databaseActivity54.DataSet = null;
@@ -536,7 +536,7 @@ namespace MIBERA
             this.rejectDocumentActivity24.Name = "rejectDocumentActivity24";
             this.databaseActivity51.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring130.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring130.DatasourceType = 1;
+            connectionstring130.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring130.Name = "";
             this.databaseActivity51.ConnectionString = connectionstring130;
             this.databaseActivity51.DataSet = null;
@@ -577,7 +577,7 @@ namespace MIBERA
             this.rejectDocumentActivity25.Name = "rejectDocumentActivity25";
             this.databaseActivity53.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring131.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring131.DatasourceType = 1;
+            connectionstring131.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring131.Name = "";
             this.databaseActivity53.ConnectionString = connectionstring131;
             this.databaseActivity53.DataSet = null;

@@ -123,7 +123,7 @@ namespace MIBERA
             initiatorActivity6.Name = "initiatorActivity6";
             databaseActivity14.CommandText = "WFL_REQUISITIONS_ASSIGNMENT";
             connectionstring14.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring14.DatasourceType = 1;
+            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring14.Name = "";
             databaseActivity14.ConnectionString = connectionstring14;
             databaseActivity14.DataSet = null;

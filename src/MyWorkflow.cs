@@ -391,7 +391,7 @@ namespace MIBERA {
             this.databaseActivity3.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring1.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring1.DatasourceType = ((byte)(1));
+            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring1.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring1;
             this.databaseActivity3.DataSet = null;
@@ -424,7 +424,7 @@ namespace MIBERA {
             this.databaseActivity2.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring2.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring2.DatasourceType = ((byte)(1));
+            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring2.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring2;
             this.databaseActivity2.DataSet = null;
@@ -457,7 +457,7 @@ namespace MIBERA {
             this.databaseActivity45.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring3.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring3.DatasourceType = ((byte)(1));
+            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring3.Name = "";
             this.databaseActivity45.ConnectionString = connectionstring3;
             this.databaseActivity45.DataSet = null;
@@ -490,7 +490,7 @@ namespace MIBERA {
             this.databaseActivity44.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring4.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring4.DatasourceType = ((byte)(1));
+            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring4.Name = "";
             this.databaseActivity44.ConnectionString = connectionstring4;
             this.databaseActivity44.DataSet = null;
@@ -558,7 +558,7 @@ namespace MIBERA {
             this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring5.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring5.DatasourceType = ((byte)(1));
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring5.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring5;
             this.databaseActivity1.DataSet = null;
@@ -606,7 +606,7 @@ namespace MIBERA {
             this.databaseActivity43.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring6.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring6.DatasourceType = ((byte)(1));
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring6.Name = "";
             this.databaseActivity43.ConnectionString = connectionstring6;
             this.databaseActivity43.DataSet = null;
@@ -666,7 +666,7 @@ namespace MIBERA {
             this.databaseActivity50.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring7.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring7.DatasourceType = ((byte)(1));
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring7.Name = "";
             this.databaseActivity50.ConnectionString = connectionstring7;
             this.databaseActivity50.DataSet = null;
@@ -699,7 +699,7 @@ namespace MIBERA {
             this.databaseActivity49.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring8.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring8.DatasourceType = ((byte)(1));
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring8.Name = "";
             this.databaseActivity49.ConnectionString = connectionstring8;
             this.databaseActivity49.DataSet = null;
@@ -733,7 +733,7 @@ namespace MIBERA {
             this.databaseActivity37.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring9.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring9.DatasourceType = ((byte)(1));
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring9.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring9;
             this.databaseActivity37.DataSet = null;
@@ -766,7 +766,7 @@ namespace MIBERA {
             this.databaseActivity36.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring10.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring10.DatasourceType = ((byte)(1));
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring10.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring10;
             this.databaseActivity36.DataSet = null;
@@ -800,7 +800,7 @@ namespace MIBERA {
             this.databaseActivity34.CommandText = "WFL_REQUISITIONS_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring11.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring11.DatasourceType = ((byte)(1));
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring11.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring11;
             this.databaseActivity34.DataSet = null;
@@ -833,7 +833,7 @@ namespace MIBERA {
             this.databaseActivity33.CommandText = "WFL_REQUISITIONS_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring12 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring12.ConnectionStringText = "Data Source=syravia;Persist Security Info=True";
-            connectionstring12.DatasourceType = ((byte)(1));
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OracleDB;
             connectionstring12.Name = "";
             this.databaseActivity33.ConnectionString = connectionstring12;
             this.databaseActivity33.DataSet = null;
