@@ -180,7 +180,7 @@ namespace MIBERA
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding1.ParameterName = "P_ID";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowparameterbinding2.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding2.Value = "0";
             workflowparameterbinding3.ParameterName = "P_NOTE";
@@ -188,7 +188,7 @@ namespace MIBERA
             activitybind2.Name = "managerActivity2";
             activitybind2.Path = "ManagerUserName";
             workflowparameterbinding4.ParameterName = "P_USERNAME";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity33.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity33.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity33.ParameterBindings.Add(workflowparameterbinding3);
@@ -207,7 +207,7 @@ namespace MIBERA
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding5.ParameterName = "P_ID";
-            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowparameterbinding6.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding6.Value = "4";
             workflowparameterbinding7.ParameterName = "P_NOTE";
@@ -215,7 +215,7 @@ namespace MIBERA
             activitybind4.Name = "employeeActivity14";
             activitybind4.Path = "UserName";
             workflowparameterbinding8.ParameterName = "P_USERNAME";
-            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding5);
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding6);
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding7);
@@ -233,7 +233,7 @@ namespace MIBERA
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding9.ParameterName = "P_ID";
-            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             workflowparameterbinding10.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding10.Value = "0";
             workflowparameterbinding11.ParameterName = "P_NOTE";
@@ -241,7 +241,7 @@ namespace MIBERA
             activitybind6.Name = "managerActivity2";
             activitybind6.Path = "ManagerUserName";
             workflowparameterbinding12.ParameterName = "P_USERNAME";
-            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding9);
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding10);
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding11);
@@ -260,7 +260,7 @@ namespace MIBERA
             activitybind7.Name = "MyWorkflow";
             activitybind7.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding13.ParameterName = "P_ID";
-            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowparameterbinding14.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding14.Value = "4";
             workflowparameterbinding15.ParameterName = "P_NOTE";
@@ -268,7 +268,7 @@ namespace MIBERA
             activitybind8.Name = "employeeActivity12";
             activitybind8.Path = "UserName";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding13);
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding14);
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding15);
@@ -286,7 +286,7 @@ namespace MIBERA
             activitybind9.Name = "MyWorkflow";
             activitybind9.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "0";
             workflowparameterbinding19.ParameterName = "P_NOTE";
@@ -294,7 +294,7 @@ namespace MIBERA
             activitybind10.Name = "managerActivity2";
             activitybind10.Path = "ManagerUserName";
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding19);
@@ -313,7 +313,7 @@ namespace MIBERA
             activitybind11.Name = "MyWorkflow";
             activitybind11.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding21.ParameterName = "P_ID";
-            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             workflowparameterbinding22.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding22.Value = "4";
             workflowparameterbinding23.ParameterName = "P_NOTE";
@@ -321,7 +321,7 @@ namespace MIBERA
             activitybind12.Name = "employeeActivity13";
             activitybind12.Path = "UserName";
             workflowparameterbinding24.ParameterName = "P_USERNAME";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             this.databaseActivity41.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity41.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity41.ParameterBindings.Add(workflowparameterbinding23);
@@ -339,7 +339,7 @@ namespace MIBERA
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding25.ParameterName = "P_ID";
-            workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             workflowparameterbinding26.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding26.Value = "0";
             workflowparameterbinding27.ParameterName = "P_NOTE";
@@ -347,7 +347,7 @@ namespace MIBERA
             activitybind14.Name = "managerActivity2";
             activitybind14.Path = "ManagerUserName";
             workflowparameterbinding28.ParameterName = "P_USERNAME";
-            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             this.databaseActivity40.ParameterBindings.Add(workflowparameterbinding25);
             this.databaseActivity40.ParameterBindings.Add(workflowparameterbinding26);
             this.databaseActivity40.ParameterBindings.Add(workflowparameterbinding27);
@@ -366,7 +366,7 @@ namespace MIBERA
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding29.ParameterName = "P_ID";
-            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowparameterbinding30.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding30.Value = "4";
             workflowparameterbinding31.ParameterName = "P_NOTE";
@@ -374,7 +374,7 @@ namespace MIBERA
             activitybind16.Name = "employeeActivity10";
             activitybind16.Path = "UserName";
             workflowparameterbinding32.ParameterName = "P_USERNAME";
-            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity39.ParameterBindings.Add(workflowparameterbinding29);
             this.databaseActivity39.ParameterBindings.Add(workflowparameterbinding30);
             this.databaseActivity39.ParameterBindings.Add(workflowparameterbinding31);
@@ -392,7 +392,7 @@ namespace MIBERA
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding33.ParameterName = "P_ID";
-            workflowparameterbinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             workflowparameterbinding34.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding34.Value = "0";
             workflowparameterbinding35.ParameterName = "P_NOTE";
@@ -400,7 +400,7 @@ namespace MIBERA
             activitybind18.Name = "managerActivity2";
             activitybind18.Path = "ManagerUserName";
             workflowparameterbinding36.ParameterName = "P_USERNAME";
-            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             this.databaseActivity38.ParameterBindings.Add(workflowparameterbinding33);
             this.databaseActivity38.ParameterBindings.Add(workflowparameterbinding34);
             this.databaseActivity38.ParameterBindings.Add(workflowparameterbinding35);
@@ -419,7 +419,7 @@ namespace MIBERA
             activitybind19.Name = "MyWorkflow";
             activitybind19.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding37.ParameterName = "P_ID";
-            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             workflowparameterbinding38.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding38.Value = "4";
             workflowparameterbinding39.ParameterName = "P_NOTE";
@@ -427,7 +427,7 @@ namespace MIBERA
             activitybind20.Name = "employeeActivity9";
             activitybind20.Path = "UserName";
             workflowparameterbinding40.ParameterName = "P_USERNAME";
-            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding37);
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding38);
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding39);
@@ -445,7 +445,7 @@ namespace MIBERA
             activitybind21.Name = "MyWorkflow";
             activitybind21.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding41.ParameterName = "P_ID";
-            workflowparameterbinding41.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding41.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             workflowparameterbinding42.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding42.Value = "0";
             workflowparameterbinding43.ParameterName = "P_NOTE";
@@ -453,7 +453,7 @@ namespace MIBERA
             activitybind22.Name = "managerActivity2";
             activitybind22.Path = "ManagerUserName";
             workflowparameterbinding44.ParameterName = "P_USERNAME";
-            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding41);
             this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding42);
             this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding43);
@@ -472,7 +472,7 @@ namespace MIBERA
             activitybind23.Name = "MyWorkflow";
             activitybind23.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding45.ParameterName = "P_ID";
-            workflowparameterbinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowparameterbinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             workflowparameterbinding46.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding46.Value = "4";
             workflowparameterbinding47.ParameterName = "P_NOTE";
@@ -480,7 +480,7 @@ namespace MIBERA
             activitybind24.Name = "employeeActivity1";
             activitybind24.Path = "UserName";
             workflowparameterbinding48.ParameterName = "P_USERNAME";
-            workflowparameterbinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowparameterbinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding45);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding46);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding47);
@@ -498,7 +498,7 @@ namespace MIBERA
             activitybind25.Name = "MyWorkflow";
             activitybind25.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding49.ParameterName = "P_ID";
-            workflowparameterbinding49.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowparameterbinding49.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             workflowparameterbinding50.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding50.Value = "0";
             workflowparameterbinding51.ParameterName = "P_NOTE";
@@ -506,7 +506,7 @@ namespace MIBERA
             activitybind26.Name = "managerActivity2";
             activitybind26.Path = "ManagerUserName";
             workflowparameterbinding52.ParameterName = "P_USERNAME";
-            workflowparameterbinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            workflowparameterbinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind26);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding49);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding50);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding51);
@@ -524,7 +524,7 @@ namespace MIBERA
             activitybind27.Name = "MyWorkflow";
             activitybind27.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding53.ParameterName = "P_ID";
-            workflowparameterbinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowparameterbinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             workflowparameterbinding54.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding54.Value = "4";
             workflowparameterbinding55.ParameterName = "P_NOTE";
@@ -532,7 +532,7 @@ namespace MIBERA
             activitybind28.Name = "employeeActivity5";
             activitybind28.Path = "UserName";
             workflowparameterbinding56.ParameterName = "P_USERNAME";
-            workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding53);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding54);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding55);
@@ -550,7 +550,7 @@ namespace MIBERA
             activitybind29.Name = "MyWorkflow";
             activitybind29.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding57.ParameterName = "P_ID";
-            workflowparameterbinding57.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowparameterbinding57.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             workflowparameterbinding58.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding58.Value = "0";
             workflowparameterbinding59.ParameterName = "P_NOTE";
@@ -558,7 +558,7 @@ namespace MIBERA
             activitybind30.Name = "managerActivity2";
             activitybind30.Path = "ManagerUserName";
             workflowparameterbinding60.ParameterName = "P_USERNAME";
-            workflowparameterbinding60.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowparameterbinding60.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             this.databaseActivity19.ParameterBindings.Add(workflowparameterbinding57);
             this.databaseActivity19.ParameterBindings.Add(workflowparameterbinding58);
             this.databaseActivity19.ParameterBindings.Add(workflowparameterbinding59);
@@ -576,7 +576,7 @@ namespace MIBERA
             activitybind31.Name = "MyWorkflow";
             activitybind31.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding61.ParameterName = "P_ID";
-            workflowparameterbinding61.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowparameterbinding61.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             workflowparameterbinding62.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding62.Value = "4";
             workflowparameterbinding63.ParameterName = "P_NOTE";
@@ -584,7 +584,7 @@ namespace MIBERA
             activitybind32.Name = "employeeActivity4";
             activitybind32.Path = "UserName";
             workflowparameterbinding64.ParameterName = "P_USERNAME";
-            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             this.databaseActivity17.ParameterBindings.Add(workflowparameterbinding61);
             this.databaseActivity17.ParameterBindings.Add(workflowparameterbinding62);
             this.databaseActivity17.ParameterBindings.Add(workflowparameterbinding63);
@@ -602,7 +602,7 @@ namespace MIBERA
             activitybind33.Name = "MyWorkflow";
             activitybind33.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding65.ParameterName = "P_ID";
-            workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind33);
             workflowparameterbinding66.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding66.Value = "0";
             workflowparameterbinding67.ParameterName = "P_NOTE";
@@ -610,7 +610,7 @@ namespace MIBERA
             activitybind34.Name = "managerActivity2";
             activitybind34.Path = "ManagerUserName";
             workflowparameterbinding68.ParameterName = "P_USERNAME";
-            workflowparameterbinding68.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            workflowparameterbinding68.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind34);
             this.databaseActivity16.ParameterBindings.Add(workflowparameterbinding65);
             this.databaseActivity16.ParameterBindings.Add(workflowparameterbinding66);
             this.databaseActivity16.ParameterBindings.Add(workflowparameterbinding67);
@@ -628,7 +628,7 @@ namespace MIBERA
             activitybind35.Name = "MyWorkflow";
             activitybind35.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding69.ParameterName = "P_ID";
-            workflowparameterbinding69.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind35)));
+            workflowparameterbinding69.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind35);
             workflowparameterbinding70.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding70.Value = "4";
             workflowparameterbinding71.ParameterName = "P_NOTE";
@@ -636,7 +636,7 @@ namespace MIBERA
             activitybind36.Name = "employeeActivity2";
             activitybind36.Path = "UserName";
             workflowparameterbinding72.ParameterName = "P_USERNAME";
-            workflowparameterbinding72.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind36)));
+            workflowparameterbinding72.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind36);
             this.databaseActivity13.ParameterBindings.Add(workflowparameterbinding69);
             this.databaseActivity13.ParameterBindings.Add(workflowparameterbinding70);
             this.databaseActivity13.ParameterBindings.Add(workflowparameterbinding71);
@@ -654,7 +654,7 @@ namespace MIBERA
             activitybind37.Name = "MyWorkflow";
             activitybind37.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding73.ParameterName = "P_ID";
-            workflowparameterbinding73.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind37)));
+            workflowparameterbinding73.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind37);
             workflowparameterbinding74.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding74.Value = "0";
             workflowparameterbinding75.ParameterName = "P_NOTE";
@@ -662,7 +662,7 @@ namespace MIBERA
             activitybind38.Name = "managerActivity2";
             activitybind38.Path = "ManagerUserName";
             workflowparameterbinding76.ParameterName = "P_USERNAME";
-            workflowparameterbinding76.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind38)));
+            workflowparameterbinding76.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind38);
             this.databaseActivity12.ParameterBindings.Add(workflowparameterbinding73);
             this.databaseActivity12.ParameterBindings.Add(workflowparameterbinding74);
             this.databaseActivity12.ParameterBindings.Add(workflowparameterbinding75);
@@ -698,7 +698,7 @@ namespace MIBERA
             activitybind39.Name = "MyWorkflow";
             activitybind39.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding77.ParameterName = "P_ID";
-            workflowparameterbinding77.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind39)));
+            workflowparameterbinding77.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind39);
             workflowparameterbinding78.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding78.Value = "4";
             workflowparameterbinding79.ParameterName = "P_NOTE";
@@ -706,7 +706,7 @@ namespace MIBERA
             activitybind40.Name = "managerActivity3";
             activitybind40.Path = "ManagerUserName";
             workflowparameterbinding80.ParameterName = "P_USERNAME";
-            workflowparameterbinding80.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
+            workflowparameterbinding80.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind40);
             this.databaseActivity42.ParameterBindings.Add(workflowparameterbinding77);
             this.databaseActivity42.ParameterBindings.Add(workflowparameterbinding78);
             this.databaseActivity42.ParameterBindings.Add(workflowparameterbinding79);
@@ -724,7 +724,7 @@ namespace MIBERA
             activitybind41.Name = "MyWorkflow";
             activitybind41.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding81.ParameterName = "P_ID";
-            workflowparameterbinding81.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind41)));
+            workflowparameterbinding81.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind41);
             workflowparameterbinding82.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding82.Value = "0";
             workflowparameterbinding83.ParameterName = "P_NOTE";
@@ -732,7 +732,7 @@ namespace MIBERA
             activitybind42.Name = "managerActivity2";
             activitybind42.Path = "ManagerUserName";
             workflowparameterbinding84.ParameterName = "P_USERNAME";
-            workflowparameterbinding84.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind42)));
+            workflowparameterbinding84.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind42);
             this.databaseActivity24.ParameterBindings.Add(workflowparameterbinding81);
             this.databaseActivity24.ParameterBindings.Add(workflowparameterbinding82);
             this.databaseActivity24.ParameterBindings.Add(workflowparameterbinding83);
@@ -749,7 +749,7 @@ namespace MIBERA
             this.managerActivity1.ManagerUserName = null;
             this.managerActivity1.Name = "managerActivity1";
             this.managerActivity1.Position = "241-Department Manager";
-            this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind43)));
+            this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind43);
             this.listenActivity21.Activities.Add(this.eventDrivenActivity41);
             this.listenActivity21.Activities.Add(this.eventDrivenActivity42);
             this.listenActivity21.Name = "listenActivity21";
@@ -774,7 +774,7 @@ namespace MIBERA
             activitybind44.Name = "MyWorkflow";
             activitybind44.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding85.ParameterName = "P_ID";
-            workflowparameterbinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind44)));
+            workflowparameterbinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind44);
             workflowparameterbinding86.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding86.Value = "1";
             workflowparameterbinding87.ParameterName = "P_NOTE";
@@ -782,7 +782,7 @@ namespace MIBERA
             activitybind45.Name = "employeeActivity20";
             activitybind45.Path = "UserName";
             workflowparameterbinding88.ParameterName = "P_USERNAME";
-            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind45)));
+            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind45);
             this.databaseActivity46.ParameterBindings.Add(workflowparameterbinding85);
             this.databaseActivity46.ParameterBindings.Add(workflowparameterbinding86);
             this.databaseActivity46.ParameterBindings.Add(workflowparameterbinding87);

@@ -402,7 +402,7 @@ namespace MIBERA {
             activitybind1.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding1 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding1.ParameterName = "P_ID";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding2 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding2.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding2.Value = "4";
@@ -414,7 +414,7 @@ namespace MIBERA {
             activitybind2.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding4 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding4.ParameterName = "P_USERNAME";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding3);
@@ -435,7 +435,7 @@ namespace MIBERA {
             activitybind3.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding5 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding5.ParameterName = "P_ID";
-            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding6 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding6.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding6.Value = "0";
@@ -447,7 +447,7 @@ namespace MIBERA {
             activitybind4.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding8 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding8.ParameterName = "P_USERNAME";
-            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding5);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding6);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding7);
@@ -468,7 +468,7 @@ namespace MIBERA {
             activitybind5.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding9 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding9.ParameterName = "P_ID";
-            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding10 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding10.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding10.Value = "4";
@@ -480,7 +480,7 @@ namespace MIBERA {
             activitybind6.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding12 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding12.ParameterName = "P_USERNAME";
-            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             this.databaseActivity45.ParameterBindings.Add(workflowparameterbinding9);
             this.databaseActivity45.ParameterBindings.Add(workflowparameterbinding10);
             this.databaseActivity45.ParameterBindings.Add(workflowparameterbinding11);
@@ -501,7 +501,7 @@ namespace MIBERA {
             activitybind7.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding13 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding13.ParameterName = "P_ID";
-            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding14 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding14.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding14.Value = "0";
@@ -513,7 +513,7 @@ namespace MIBERA {
             activitybind8.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding16 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding13);
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding14);
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding15);
@@ -569,7 +569,7 @@ namespace MIBERA {
             activitybind9.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding17 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding18 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "1";
@@ -581,7 +581,7 @@ namespace MIBERA {
             activitybind10.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding20 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding19);
@@ -617,7 +617,7 @@ namespace MIBERA {
             activitybind11.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding21 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding21.ParameterName = "P_ID";
-            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding22 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding22.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding22.Value = "1";
@@ -629,7 +629,7 @@ namespace MIBERA {
             activitybind12.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding24 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding24.ParameterName = "P_USERNAME";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding23);
@@ -677,7 +677,7 @@ namespace MIBERA {
             activitybind13.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding25 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding25.ParameterName = "P_ID";
-            workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding26 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding26.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding26.Value = "4";
@@ -689,7 +689,7 @@ namespace MIBERA {
             activitybind14.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding28 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding28.ParameterName = "P_USERNAME";
-            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding25);
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding26);
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding27);
@@ -710,7 +710,7 @@ namespace MIBERA {
             activitybind15.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding29 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding29.ParameterName = "P_ID";
-            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding30 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding30.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding30.Value = "0";
@@ -722,7 +722,7 @@ namespace MIBERA {
             activitybind16.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding32 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding32.ParameterName = "P_USERNAME";
-            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding29);
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding30);
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding31);
@@ -744,7 +744,7 @@ namespace MIBERA {
             activitybind17.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding33 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding33.ParameterName = "P_ID";
-            workflowparameterbinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding34 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding34.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding34.Value = "4";
@@ -756,7 +756,7 @@ namespace MIBERA {
             activitybind18.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding36 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding36.ParameterName = "P_USERNAME";
-            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             this.databaseActivity37.ParameterBindings.Add(workflowparameterbinding33);
             this.databaseActivity37.ParameterBindings.Add(workflowparameterbinding34);
             this.databaseActivity37.ParameterBindings.Add(workflowparameterbinding35);
@@ -777,7 +777,7 @@ namespace MIBERA {
             activitybind19.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding37 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding37.ParameterName = "P_ID";
-            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding38 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding38.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding38.Value = "0";
@@ -789,7 +789,7 @@ namespace MIBERA {
             activitybind20.Path = "ManagerUserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding40 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding40.ParameterName = "P_USERNAME";
-            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             this.databaseActivity36.ParameterBindings.Add(workflowparameterbinding37);
             this.databaseActivity36.ParameterBindings.Add(workflowparameterbinding38);
             this.databaseActivity36.ParameterBindings.Add(workflowparameterbinding39);
@@ -811,7 +811,7 @@ namespace MIBERA {
             activitybind21.Path = "ctrlRequisitonNumberTBValue";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding41 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding41.ParameterName = "P_ID";
-            workflowparameterbinding41.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding41.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding42 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding42.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding42.Value = "4";
@@ -823,7 +823,7 @@ namespace MIBERA {
             activitybind22.Path = "UserName";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding44 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding44.ParameterName = "P_USERNAME";
-            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding41);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding42);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding43);
