@@ -507,8 +507,7 @@ namespace MIBERA {
         }
         
         /// <summary>
-        /// Only a Value property exists for the type list, with no Text counterpart, so code that
-        /// expects a Value and Text pair for every form field will not find one here. A null return
+        /// The selected value of the type list; its shown text is ctrltypelistText. A null return
         /// means nothing was stored.
         /// </summary>
         public string ctrltypelistValue {

@@ -20,8 +20,8 @@ namespace MIBERA {
         
         /// <summary>
         /// Builds the activity tree, so CanModifyActivities must be true before children are added.
-        /// Each reject path runs the reset-or-update choice, then the initiator step, then
-        /// terminates.
+        /// Each reject path ends in a terminate step; some first run the reset-or-update choice
+        /// and hand the requisition back to the initiator.
         /// </summary>
         private void InitializeComponent() {
             this.CanModifyActivities = true;

@@ -174,7 +174,7 @@ namespace MIBERA.Workflow.Activities
         public string FilePath { get; set; }
     }
 
-    // The first commit names no service, method or parameters for this step: it completes when run.
+    // The workflow names no service, method or parameters for this step: it completes when run.
     public class WebServiceActivity : Activity
     {
     }
